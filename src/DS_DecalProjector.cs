@@ -1,0 +1,8 @@
+using Edelweiss.DecalSystem;
+
+/// <summary>
+/// Adds no members; all projector behavior comes from DecalProjectorComponent.
+/// </summary>
+public class DS_DecalProjector : DecalProjectorComponent
+{
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using Edelweiss.DecalSystem;
+
+
+public class DS_SkinnedDecals : SkinnedDecals
+{
+   /// <summary>
+   /// Attaches DS_SkinnedDecalsMeshRenderer, so created renderers use the concrete skinned type.
+   /// </summary>
+   protected override SkinnedDecalsMeshRenderer AddSkinnedDecalsMeshRendererComponentToGameObject( GameObject a_GameObject)
+   {
+      SkinnedDecalsMeshRenderer l_SkinnedDecalsMeshRenderer = a_GameObject.AddComponent<DS_SkinnedDecalsMeshRenderer>();
+      return l_SkinnedDecalsMeshRenderer;
+   }
+}
